@@ -1,13 +1,4 @@
 using System.Windows.Forms;
-using Office = Microsoft.Office.Core;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
-using AgileMethodology.Entities;
-using AgileMethodology.Model;
-using Microsoft.Office.Tools.Excel;
-using AgileMethodology.Forms;
-using NReco.Linq;
-using NReco.Data;
 
 
 

@@ -1,0 +1,9 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public enum PjAlignment
+    {
+        pjCenter = 1,
+        pjLeft = 0,
+        pjRight = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public enum PjComparison
+    {
+        pjCompareAnyValue = 11,
+        pjCompareEquals = 5
+    }
+}

@@ -1,0 +1,7 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public enum PjCriteriaList
+    {
+        pjCriteriaNonSummary = 0
+    }
+}

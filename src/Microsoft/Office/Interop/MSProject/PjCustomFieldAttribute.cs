@@ -1,0 +1,9 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public enum PjCustomFieldAttribute
+    {
+        pjFieldAttributeFormula = 1,
+        pjFieldAttributeNone = 0,
+        pjFieldAttributeValueList = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public enum PjSummaryCalc
+    {
+        pjCalcFormula = 11,
+        pjCalcNone = 10,
+        pjCalcRollupSum = 3
+    }
+}

@@ -1,0 +1,9 @@
+namespace Microsoft.Office.Interop.MSProject
+{
+    public interface Table
+    {
+        TableFields TableFields { get; }
+
+        bool LockFirstColumn { get; set; }
+    }
+}
