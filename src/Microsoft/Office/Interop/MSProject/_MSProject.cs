@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.MSProject
 {
 
-    [TypeIdentifier()]
     [Guid("00020AFF-0000-0000-C000-000000000046")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
