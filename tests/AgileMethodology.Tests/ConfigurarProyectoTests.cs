@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Microsoft.Office.Interop.MSProject;
 using MSProject;
 using Xunit;
@@ -55,6 +56,26 @@ namespace AgileMethodology.Tests
             Assert.Equal((texto6, igual, "Impedimento"), FiltroSinOperacion(aplicacion, "Imp"));
             Assert.Equal((gantt, formulario), aplicacion.VistasCombinadas["Dravenex Project View"]);
             Assert.Equal(si, aplicacion.Campos[PjCustomField.pjCustomTaskFlag1].Indicadores.Single().Valor);
+        }
+
+        [Fact]
+        public void LasFormulasNombranCamposDelProyecto()
+        {
+            AplicacionProject aplicacion = Program.Cargar(0x80A);
+
+            var nombres = aplicacion.Campos.Values.Select(c => c.Nombre).ToList();
+            foreach (CampoPersonalizado campo in aplicacion.Campos.Values.Where(c => c.Formula != null))
+                foreach (Match nombrado in Regex.Matches(campo.Formula, @"\[([^\]]+)\]"))
+                    Assert.Contains(nombrado.Groups[1].Value, nombres);
+        }
+
+        [Fact]
+        public void ElValorPorDefectoEsDeLaLista()
+        {
+            AplicacionProject aplicacion = Program.Cargar(0x80A);
+
+            foreach (CampoPersonalizado campo in aplicacion.Campos.Values.Where(c => c.PorDefecto != null))
+                Assert.Contains(campo.PorDefecto, campo.Valores.Values);
         }
 
         private static (string, string, string) FiltroSinOperacion(AplicacionProject aplicacion, string nombre)

@@ -109,7 +109,7 @@ namespace AgileMethodology.Util
             p.Application.CustomFieldValueList(PjCustomField.pjCustomTaskText6, false, System.Type.Missing, true, false, false, PjListOrder.pjListOrderDefault);
             p.Application.CustomFieldPropertiesEx(PjCustomField.pjCustomTaskText6, PjCustomFieldAttribute.pjFieldAttributeValueList, PjSummaryCalc.pjCalcNone, false, false, false);
             ////T8
-            p.Application.CustomFieldRename(PjCustomField.pjCustomTaskText8, "Sprint Done");
+            p.Application.CustomFieldRename(PjCustomField.pjCustomTaskText8, "Sprint Prod");
             // Text9 is renamed to "Sprint BL". The Number8 formula below refers to this name in
             // brackets.
             p.Application.CustomFieldRename(PjCustomField.pjCustomTaskText9, "Sprint BL");
@@ -161,8 +161,7 @@ namespace AgileMethodology.Util
             p.Application.CustomFieldPropertiesEx(PjCustomField.pjCustomTaskNumber5, PjCustomFieldAttribute.pjFieldAttributeNone, PjSummaryCalc.pjCalcRollupSum, false, false, false);
             ////N8
             p.Application.CustomFieldRename(PjCustomField.pjCustomTaskNumber8, "Ind");
-            // The formula refers to [Sprint Prod]. Text8 is renamed "Sprint Done" above, so the
-            // formula only works if a field with the name "Sprint Prod" exists.
+            // The formula refers to [Sprint Prod], the name Text8 is given above.
             p.Application.CustomFieldSetFormula(PjCustomField.pjCustomTaskNumber8, "[Sprint Prod]=[Sprint BL]");
             // The indicator rules are checked in order. A value of 0 (false) shows a red diamond,
             // and any other value falls through to the lime diamond in rule 2. Both rules apply
@@ -219,9 +218,8 @@ namespace AgileMethodology.Util
             p.Application.CustomFieldValueListAdd(PjCustomField.pjCustomResourceText1, "Scrum Master", System.Type.Missing, System.Type.Missing, 1, false);
             p.Application.CustomFieldValueListAdd(PjCustomField.pjCustomResourceText1, "Scrum Developer", System.Type.Missing, System.Type.Missing, 2, true);
             p.Application.CustomFieldValueListAdd(PjCustomField.pjCustomResourceText1, "Product Owner", System.Type.Missing, System.Type.Missing, 3, false);
-            // Passes "0" as the default, which is not one of the three role entries, even though
-            // "Scrum Developer" was added with its default flag set.
-            p.Application.CustomFieldValueList(PjCustomField.pjCustomResourceText1, true, "0", true, false, false, PjListOrder.pjListOrderDefault);
+            // "Scrum Developer", added with its default flag set, is the default role.
+            p.Application.CustomFieldValueList(PjCustomField.pjCustomResourceText1, true, "Scrum Developer", true, false, false, PjListOrder.pjListOrderDefault);
             p.Application.CustomFieldPropertiesEx(PjCustomField.pjCustomResourceText1, PjCustomFieldAttribute.pjFieldAttributeValueList, PjSummaryCalc.pjCalcNone, false, false, false);
             p.Application.CustomFieldRename(PjCustomField.pjCustomResourceNumber1, "Horas/día");
             p.Application.CustomFieldPropertiesEx(PjCustomField.pjCustomResourceNumber1, PjCustomFieldAttribute.pjFieldAttributeNone, PjSummaryCalc.pjCalcRollupSum, false, false, false);
