@@ -252,15 +252,15 @@ namespace AgileMethodology.Util
             // them in its UI language.
             Globals.ThisAddIn.Application.FilterEdit("PBL", true, true, true, System.Type.Missing, System.Type.Missing, Properties.Resources.Texto4, System.Type.Missing, Properties.Resources.TestIgual, "Product Backlog", System.Type.Missing, true, true);
             //PB MoSCoW
-            Table productBacklogMoscowTablaa = tt.Add("Product Backlog MoSCoW", PjField.pjTaskID, true);
-            TableFields productBacklogMoscowCampos = productBacklogMoscowTablaa.TableFields;
+            Table productBacklogMoscowTabla = tt.Add("Product Backlog MoSCoW", PjField.pjTaskID, true);
+            TableFields productBacklogMoscowCampos = productBacklogMoscowTabla.TableFields;
             productBacklogMoscowCampos.Add(PjField.pjTaskFlag1, PjAlignment.pjLeft, 7, "SV", PjAlignment.pjCenter, -1, false);
             productBacklogMoscowCampos.Add(PjField.pjTaskContact, PjAlignment.pjLeft, 20, "Rol", PjAlignment.pjLeft, -1, false);
             productBacklogMoscowCampos.Add(PjField.pjTaskName, PjAlignment.pjLeft, 50, "Debe de", PjAlignment.pjCenter, -1, false);
             productBacklogMoscowCampos.Add(PjField.pjTaskText5, PjAlignment.pjLeft, 20, "Logrando", PjAlignment.pjCenter, -1, false);
             productBacklogMoscowCampos.Add(PjField.pjTaskText10, PjAlignment.pjLeft, 20, "MoSCoW", PjAlignment.pjCenter, -1, false);
             productBacklogMoscowCampos.Add(PjField.pjTaskText4, PjAlignment.pjLeft, 18, "Situación", PjAlignment.pjCenter, -1, false);
-            productBacklogMoscowTablaa.LockFirstColumn = true;
+            productBacklogMoscowTabla.LockFirstColumn = true;
             // The MoSCoWF filter keeps only user stories, through Text6, so priorities are set on
             // stories rather than on phases or milestones.
             Globals.ThisAddIn.Application.FilterEdit("MoSCoWF", true, true, true, System.Type.Missing, System.Type.Missing, Properties.Resources.Texto6, System.Type.Missing, Properties.Resources.TestIgual, "Historia de usuario", System.Type.Missing, true, true);
@@ -297,16 +297,16 @@ namespace AgileMethodology.Util
             Globals.ThisAddIn.Application.FilterEdit("Imp", true, true, true, System.Type.Missing, System.Type.Missing, Properties.Resources.Texto6, System.Type.Missing, Properties.Resources.TestIgual, "Impedimento", System.Type.Missing, true, true);
             //PTBC
             Table tablaPrincipal = tt.Add(Properties.Resources.VistaProyecto, PjField.pjTaskID, true);
-            TableFields tbl1Campos = tablaPrincipal.TableFields;
-            tbl1Campos.Add(PjField.pjTaskIndicators, PjAlignment.pjLeft, 5, string.Empty, PjAlignment.pjCenter, -1, false);
-            tbl1Campos.Add(PjField.pjTaskName, PjAlignment.pjLeft, 50, "Nombre de tarea", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskText6, PjAlignment.pjRight, 16, "Clase", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskDuration, PjAlignment.pjRight, 16, "Duración", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskStart, PjAlignment.pjRight, 16, "Comienzo", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskFinish, PjAlignment.pjLeft, 16, "Fin", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskWork, PjAlignment.pjLeft, 16, "Trabajo", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskResourceNames, PjAlignment.pjLeft, 16, "Nombre de los recursos", PjAlignment.pjLeft, -1, false);
-            tbl1Campos.Add(PjField.pjTaskPredecessors, PjAlignment.pjLeft, 16, "Predecesoras", PjAlignment.pjLeft, -1, false);
+            TableFields tablaPrincipalCampos = tablaPrincipal.TableFields;
+            tablaPrincipalCampos.Add(PjField.pjTaskIndicators, PjAlignment.pjLeft, 5, string.Empty, PjAlignment.pjCenter, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskName, PjAlignment.pjLeft, 50, "Nombre de tarea", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskText6, PjAlignment.pjRight, 16, "Clase", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskDuration, PjAlignment.pjRight, 16, "Duración", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskStart, PjAlignment.pjRight, 16, "Comienzo", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskFinish, PjAlignment.pjLeft, 16, "Fin", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskWork, PjAlignment.pjLeft, 16, "Trabajo", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskResourceNames, PjAlignment.pjLeft, 16, "Nombre de los recursos", PjAlignment.pjLeft, -1, false);
+            tablaPrincipalCampos.Add(PjField.pjTaskPredecessors, PjAlignment.pjLeft, 16, "Predecesoras", PjAlignment.pjLeft, -1, false);
             tablaPrincipal.LockFirstColumn = true;
         }
 
@@ -446,10 +446,10 @@ namespace AgileMethodology.Util
             // the Pre-Desarrollo group instead of nesting inside it.
             desarrolloProducto.Predecessors = "11";
             desarrolloProducto.OutlineLevel = 1;
-            Task liberacion2 = p.Tasks.Add("Liberación");
-            liberacion2.Text6 = "Fase";
-            liberacion2.Text4 = "Sin situación";
-            liberacion2.OutlineLevel = 1;
+            Task liberacion = p.Tasks.Add("Liberación");
+            liberacion.Text6 = "Fase";
+            liberacion.Text4 = "Sin situación";
+            liberacion.OutlineLevel = 1;
             Task liberarEntregables = p.Tasks.Add("Liberar Entregables");
             liberarEntregables.Text6 = "Tarea";
             liberarEntregables.Text4 = "Sin situación";
